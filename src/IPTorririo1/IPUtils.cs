@@ -23,15 +23,15 @@ namespace IPTorririo1
             }
             else if (s1 == e1 && s2 == e2 && s3 != e3)
             {
+                // Lists the start block from s4, every block between in full, and the end block up
+                // to e4. When s3 is greater than e3, nothing is added.
                 for (; s3 <= e3; s3++)
                 {
-                    sb.Append(s1 + "." + s2 + "." + s3 + ",");
-                }
-                // The loop exits with s3 at e3 + 1, so stepping back makes the next list use e3.
-                s3--;
-                for (; s4 <= e4; s4++)
-                {
-                    sb.Append(s1 + "." + s2 + "." + s3 + "." + s4 + ",");
+                    for (; s4 <= (s3 == e3 ? e4 : 255); s4++)
+                    {
+                        sb.Append(s1 + "." + s2 + "." + s3 + "." + s4 + ",");
+                    }
+                    s4 = 0;
                 }
             }
 
