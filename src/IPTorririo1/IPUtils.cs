@@ -6,7 +6,7 @@ namespace IPTorririo1
     public class IPUtils
     {
         /// <summary>
-        /// Returns comma-terminated entries, each followed by a comma. When the first two octets
+        /// Returns the addresses of the range, each followed by a comma. When the first two octets
         /// differ, the result is empty.
         /// </summary>
         public static StringBuilder RangeFormatter(int s1, int s2, int s3, int s4, int e1, int e2, int e3, int e4)
